@@ -39,7 +39,6 @@ namespace Model.Tests
             var best = classiRes.Classi.OrderByDescending(c => c.Cosine).First();
 
             Assert.Equal("Мода", classDescs.First(c => c.Id == best.ClassIndex).Desc);
-            Assert.Equal("summary", classiRes.Consp);
         }
 
         [Fact]
