@@ -32,8 +32,7 @@ namespace Model.Tests
             var classDescs = await ClassDesc.GetClassDescsAsync();
             var classiRes = new ClassiRes
             {
-                Classi = classDescs.Select(c => new ClassifyReadModel(c.Id, c.Id == 4 ? 0.9 : 0.1 + c.Id / 100.0)).ToList(),
-                Consp = "summary"
+                Classi = classDescs.Select(c => new ClassifyReadModel(c.Id, c.Id == 4 ? 0.9 : 0.1 + c.Id / 100.0)).ToList()
             };
 
             var best = classiRes.Classi.OrderByDescending(c => c.Cosine).First();
